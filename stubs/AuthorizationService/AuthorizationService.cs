@@ -233,8 +233,11 @@ namespace Stubs
         IEnumerable<Group> GroupsOf(string userName) =>
             members.TryGetValue(userName ?? "", out Group[] found) ? found : new Group[0];
 
-        IEnumerable<GroupAccess> AccessOf(string userName) =>
-            access.Where(a => GroupsOf(userName).Contains(a.Group));
+        IEnumerable<GroupAccess> AccessOf(string userName)
+        {
+            IEnumerable<Group> userGroups = GroupsOf(userName);
+            return access.Where(a => userGroups.Contains(a.Group));
+        }
 
         ApplicationCapability AppCap(string applicationName, string capabilityName)
         {
